@@ -8,6 +8,7 @@ namespace MyISO.Model.Global
     using System.IO;
     using System.Reflection;
     using System.Windows;
+    using IStream = System.Runtime.InteropServices.ComTypes.IStream;
 
     /// <summary>
     /// Builds a UDF disc image from the folder in Path with IMAPI2 and writes it to ISOPath,
