@@ -13,6 +13,9 @@ namespace IMAPI2FS
     [Guid("2C941FDB-975B-59BE-A960-9A2A262853A5")]
     public interface IFsiFileItem : IFsiItem
     {
+        // Skips the twelve IFsiItem slots and DataSize, DataSize32BitLow and DataSize32BitHigh.
+        void _VtblGap1_15();
+
         [DispId(44)]
         FsiStream Data
         {

@@ -15,8 +15,14 @@ namespace IMAPI2FS
     public interface IStream : ISequentialStream
     {
         // Methods:
+        // Skips Read, Write, Seek and SetSize.
+        void _VtblGap1_4();
+
         [MethodImpl(MethodImplOptions.InternalCall)]
         void RemoteCopyTo([In, MarshalAs(UnmanagedType.Interface)] FsiStream pstm, [In] _ULARGE_INTEGER cb, [Out] out _ULARGE_INTEGER pcbRead, [Out] out _ULARGE_INTEGER pcbWritten);
+
+        // Skips Commit, Revert, LockRegion and UnlockRegion.
+        void _VtblGap2_4();
 
         /// <summary>
         /// Fills a tagSTATSTG. grfStatFlag controls optional fields, such as whether pwcsName is

@@ -37,6 +37,8 @@ namespace MyISO
 
                 lMVM.ISOPath = lDialog.FileName;
             }
+
+            lDialog.Dispose();
         }
 
         private void Label_MouseUp(object sender, MouseButtonEventArgs e)
@@ -55,6 +57,8 @@ namespace MyISO
 
                 lMVM.ISOPath = lDialog.FileName;
             }
+
+            lDialog.Dispose();
         }
 
         /// <summary>

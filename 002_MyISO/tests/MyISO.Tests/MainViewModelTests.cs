@@ -2,6 +2,7 @@ using MyISO.ViewModel;
 using System.Collections.Generic;
 using System.Reflection;
 using System.Threading;
+using System.Windows.Threading;
 using Xunit;
 
 namespace MyISO.Tests
@@ -68,8 +69,15 @@ namespace MyISO.Tests
             lMVM.BootFile = "/tmp/etfsboot.com";
 
             List<bool> lStates = new List<bool>();
-            ManualResetEventSlim lEnded = new ManualResetEventSlim();
-            lMVM.RcCreateISO.CanExecuteChanged += (s, e) => lEnded.Set();
+            Dispatcher lDispatcher = Dispatcher.CurrentDispatcher;
+            DispatcherFrame lFrame = new DispatcherFrame();
+            Thread lRaisedOn = null;
+            lMVM.RcCreateISO.CanExecuteChanged += (s, e) =>
+            {
+                lRaisedOn = Thread.CurrentThread;
+                // Ends the pump below, on whichever thread the event is raised.
+                lDispatcher.BeginInvoke(DispatcherPriority.Normal, new System.Action(() => lFrame.Continue = false));
+            };
             lMVM.PropertyChanged += (s, e) =>
             {
                 if (e.PropertyName == "InProgress")
@@ -81,8 +89,9 @@ namespace MyISO.Tests
             lMVM.RcCreateISO.Execute(null);
 
             // There is no IMAPI2 image service here, so CreateISO fails at once; the callback
-            // still runs.
-            Assert.True(lEnded.Wait(10000));
+            // still runs, and the buttons re-query on the thread that built the view model.
+            Dispatcher.PushFrame(lFrame);
+            Assert.Same(Thread.CurrentThread, lRaisedOn);
             lock (lStates) Assert.Equal(new[] { true, false }, lStates);
             Assert.False(lMVM.InProgress);
             Assert.True(lMVM.RcCreateISO.CanExecute(null));

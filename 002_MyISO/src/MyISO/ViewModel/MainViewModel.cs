@@ -7,6 +7,7 @@ namespace MyISO.ViewModel
 {
     using Model.Client;
     using System.Windows.Forms;
+    using System.Windows.Threading;
 
     /// <summary>
     /// Holds the form state and forwards Path, ISOPath, VolumeName and InProgress to the client
@@ -24,6 +25,7 @@ namespace MyISO.ViewModel
         RelayCommand _RcCreateISO;
         AsyncCallback _Callback;
         RelayCommand _RcBrowse;
+        Dispatcher _Dispatcher = Dispatcher.CurrentDispatcher;
 
         #endregion
 
@@ -174,10 +176,13 @@ namespace MyISO.ViewModel
                 InProgress = false;
             }
 
-            // Both commands are told to re-query so the buttons enable again once creation has
-            // ended.
-            RcBrowse.RaiseCanExecuteChanged();
-            RcCreateISO.RaiseCanExecuteChanged();
+            // Both commands are told to re-query, on the thread that built the view model, so the
+            // buttons enable again once creation has ended.
+            _Dispatcher.BeginInvoke(DispatcherPriority.Normal, new Action(() =>
+            {
+                RcBrowse.RaiseCanExecuteChanged();
+                RcCreateISO.RaiseCanExecuteChanged();
+            }));
         }
 
         /// <summary>
@@ -218,6 +223,8 @@ namespace MyISO.ViewModel
             {
                 Path = lDialog.SelectedPath;
             }
+
+            lDialog.Dispose();
         }
 
         #endregion

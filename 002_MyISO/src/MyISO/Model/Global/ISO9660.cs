@@ -155,8 +155,8 @@ namespace MyISO.Model.Global
 
             lImage.VolumeName = _VolumeName;
 
-            // The boot stream is created even when not bootable; it is released only on the branch
-            // where the output file was opened.
+            // The boot stream is created even when not bootable; it is released with the image
+            // stream.
             ADODB.Stream lBootStream = new ADODB.Stream();
 
             if (_Bootable)
@@ -196,10 +196,19 @@ namespace MyISO.Model.Global
                 // image is copied.
                 lStream.Stat(out lStat, STATFLAG_NONAME);
                 // STGM_CREATE replaces an existing file at ISOPath; STGM_SHARE_DENY_WRITE keeps
-                // other writers out while the copy runs.
-                SHCreateStreamOnFile(_ISOPath, (uint)(StgmConstants.STGM_CREATE |
-                    StgmConstants.STGM_WRITE | StgmConstants.STGM_SHARE_DENY_WRITE),
-                    ref lOutput);
+                // other writers out while the copy runs. A failure leaves lOutput null, so the
+                // image is still released.
+                try
+                {
+                    SHCreateStreamOnFile(_ISOPath, (uint)(StgmConstants.STGM_CREATE |
+                        StgmConstants.STGM_WRITE | StgmConstants.STGM_SHARE_DENY_WRITE),
+                        ref lOutput);
+                }
+                catch (Exception e)
+                {
+                    LastException = e;
+                    MessageBox.Show(e.Message);
+                }
 
                 if (lOutput != null)
                 {
@@ -209,10 +218,13 @@ namespace MyISO.Model.Global
                         // Copy failures are stored in LastException instead of being thrown, and
                         // the finally block still runs the commit and releases.
                         lStream.RemoteCopyTo((FsiStream)lOutput, lStat.cbSize, out lWritten, out lRead);
+
+                        MessageBox.Show("ISO file created. Releasing lock on files.");
                     }
                     catch (Exception e)
                     {
                         LastException = e;
+                        MessageBox.Show(e.Message);
                     }
                     finally
                     {
@@ -222,8 +234,6 @@ namespace MyISO.Model.Global
 
                         // Shown from the worker thread, so the box is not owned by the main
                         // window.
-                        MessageBox.Show("ISO file created. Releasing lock on files.");
-
                         MessageBox.Show("Files released");
 
                         Marshal.FinalReleaseComObject(lStream);
@@ -237,6 +247,7 @@ namespace MyISO.Model.Global
                     Marshal.FinalReleaseComObject(lStream);
                     Marshal.FinalReleaseComObject(lResult);
                     Marshal.FinalReleaseComObject(lImage);
+                    Marshal.FinalReleaseComObject(lBootStream);
                 }
             }
             else
