@@ -13,14 +13,14 @@ namespace IMAPI2
     /// <summary>
     /// The ComSourceInterfaces string is a null-separated list ending in a double null, naming the
     /// event interface that DDiscFormat2DataEvents_Event hooks through this class's connection
-    /// points. ClassInterface value 0 is ClassInterfaceType.None, so no extra class interface is
-    /// generated and callers work through the listed interfaces.
+    /// points. ClassInterfaceType.None means no extra class interface is generated, so callers
+    /// work through the listed interfaces.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("2735412A-7F64-5B0F-8F00-5D77AFBE261E")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("IMAPI2.DDiscFormat2DataEvents\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class MsftDiscFormat2DataClass : IDiscFormat2Data, MsftDiscFormat2Data, DDiscFormat2DataEvents_Event, IBurnVerification, IConnectionPointContainer
     {
         /// <summary>
@@ -88,9 +88,9 @@ namespace IMAPI2
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("2735412B-7F64-5B0F-8F00-5D77AFBE261E")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("IMAPI2.DDiscFormat2EraseEvents\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class MsftDiscFormat2EraseClass : IDiscFormat2Erase, MsftDiscFormat2Erase, DDiscFormat2EraseEvents_Event, IConnectionPointContainer
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -124,9 +124,9 @@ namespace IMAPI2
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("27354128-7F64-5B0F-8F00-5D77AFBE261E")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("IMAPI2.DDiscFormat2RawCDEvents\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class MsftDiscFormat2RawCDClass : IDiscFormat2RawCD, MsftDiscFormat2RawCD, DDiscFormat2RawCDEvents_Event, IConnectionPointContainer
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -200,9 +200,9 @@ namespace IMAPI2
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("27354129-7F64-5B0F-8F00-5D77AFBE261E")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("IMAPI2.DDiscFormat2TrackAtOnceEvents\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class MsftDiscFormat2TrackAtOnceClass : IDiscFormat2TrackAtOnce, MsftDiscFormat2TrackAtOnce, DDiscFormat2TrackAtOnceEvents_Event, IBurnVerification, IConnectionPointContainer
     {
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
@@ -266,9 +266,9 @@ namespace IMAPI2
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("2735412E-7F64-5B0F-8F00-5D77AFBE261E")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComSourceInterfaces("IMAPI2.DDiscMaster2Events\0\0")]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class MsftDiscMaster2Class : IDiscMaster2, MsftDiscMaster2, DDiscMaster2Events_Event, IConnectionPointContainer, global::System.Collections.IEnumerable
     {
         /// <summary>
@@ -277,7 +277,7 @@ namespace IMAPI2
         /// </summary>
         [global::System.Runtime.CompilerServices.MethodImpl(global::System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [global::System.Runtime.InteropServices.DispId(-4)]
-        [global::System.Runtime.InteropServices.TypeLibFunc((short)65)]
+        [global::System.Runtime.InteropServices.TypeLibFunc(global::System.Runtime.InteropServices.TypeLibFuncFlags.FRestricted | global::System.Runtime.InteropServices.TypeLibFuncFlags.FHidden)]
         [return: global::System.Runtime.InteropServices.MarshalAs(global::System.Runtime.InteropServices.UnmanagedType.CustomMarshaler, MarshalType = "System.Runtime.InteropServices.CustomMarshalers.EnumeratorToEnumVariantMarshaler, CustomMarshalers, Version=4.0.0.0, Culture=neutral, PublicKeyToken=b03f5f7f11d50a3a")]
         public virtual extern global::System.Collections.IEnumerator GetEnumerator();
 
@@ -299,9 +299,9 @@ namespace IMAPI2
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("2735412D-7F64-5B0F-8F00-5D77AFBE261E")]
     [global::System.Reflection.DefaultMember("ActiveDiscRecorder")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.ComConversionLoss]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class MsftDiscRecorder2Class : IDiscRecorder2, MsftDiscRecorder2, IDiscRecorder2Ex
     {
         /// <summary>
@@ -467,7 +467,7 @@ namespace IMAPI2
     /// cast to that interface to read them. None of them carries a DispId.
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
     [global::System.Runtime.InteropServices.Guid("27354122-7F64-5B0F-8F00-5D77AFBE261E")]
     public class MsftMultisessionSequentialClass : IMultisessionSequential2, MsftMultisessionSequential, IMultisessionSequential
     {
@@ -563,8 +563,8 @@ namespace IMAPI2
     /// </summary>
     [global::System.Runtime.InteropServices.ComImport]
     [global::System.Runtime.InteropServices.Guid("25983561-9D65-49CE-B335-40630D901227")]
-    [global::System.Runtime.InteropServices.ClassInterface((short)0)]
-    [global::System.Runtime.InteropServices.TypeLibType((short)2)]
+    [global::System.Runtime.InteropServices.ClassInterface(global::System.Runtime.InteropServices.ClassInterfaceType.None)]
+    [global::System.Runtime.InteropServices.TypeLibType(global::System.Runtime.InteropServices.TypeLibTypeFlags.FCanCreate)]
     public class MsftRawCDImageCreatorClass : IRawCDImageCreator, MsftRawCDImageCreator
     {
         /// <summary>
