@@ -217,7 +217,7 @@ namespace MyISO.Model.Global
                         _ULARGE_INTEGER lWritten, lRead;
                         // Copy failures are stored in LastException instead of being thrown, and
                         // the finally block still runs the commit and releases.
-                        lStream.RemoteCopyTo((FsiStream)lOutput, lStat.cbSize, out lWritten, out lRead);
+                        lStream.RemoteCopyTo((FsiStream)lOutput, lStat.cbSize, out lRead, out lWritten);
 
                         MessageBox.Show("ISO file created. Releasing lock on files.");
                     }
@@ -271,8 +271,6 @@ namespace MyISO.Model.Global
         {
             if (RootItem != null)
             {
-                System.Collections.IEnumerator lEnumerator = RootItem.GetEnumerator();
-
                 DirectoryInfo lDirectoryInfo = null;
 
                 foreach (IFsiItem lItem in RootItem)
